@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace World_Clock
@@ -42,7 +43,7 @@ namespace World_Clock
         public void FirstItem()
         {
             //■最初は表示するデモ画像を表示させる。
-            string path = space + "\\pathfine.bmp";
+            string path = Path.Combine(space, "pathfine.bmp");
             // If the file is missing, this throws inside the constructor and the form never opens.
             bmp = new Bitmap(path);
             // This is the same colour as the form's TransparencyKey (Lime), so these pixels let
@@ -103,13 +104,13 @@ namespace World_Clock
                 // Both ends count, so 18:59 still shows the sun and 19:00 shows the moon.
                 if (6 <= settime.Hour && settime.Hour <= 18)
                 {
-                    string path = space + "\\太陽.bmp";
+                    string path = Path.Combine(space, "太陽.bmp");
                     iBmp = new Bitmap(path);
                     g.DrawImage(iBmp, new Point(0, 0));
                 }
                 else
                 {
-                    string path = space + "\\月.bmp";
+                    string path = Path.Combine(space, "月.bmp");
                     iBmp = new Bitmap(path);
                     g.DrawImage(iBmp, new Point(0, 0));
                 }
