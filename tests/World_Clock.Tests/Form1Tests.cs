@@ -215,7 +215,8 @@ namespace World_Clock.Tests
         static List<string> Pick(Form1 form, string file)
         {
             var captions = new List<string>();
-            var timer = new Timer { Interval = 100 };
+            //■Mono の開くダイアログはサムネイルを作っている間に閉じると止まるので、間をおいて押す。
+            var timer = new Timer { Interval = 500 };
             timer.Tick += (s, e) =>
             {
                 foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => !(f is Form1) && f.Visible).ToList())
