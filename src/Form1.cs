@@ -114,10 +114,13 @@ namespace World_Clock
                     iBmp = new Bitmap(path);
                     g.DrawImage(iBmp, new Point(0, 0));
                 }
+                iBmp.Dispose();
                 // The text sits 34 and 20 pixels above the bottom edge, so a very short form clips
                 // it.
                 g.DrawString(selectCountry, Cfont, selectColor, 11, Size.Height - 34);
                 g.DrawString(settime.ToString("yy/MM/dd HH:mm"), font, selectColor, 15, Size.Height - 20);
+                font.Dispose();
+                Cfont.Dispose();
             }
         }
 
@@ -245,6 +248,7 @@ namespace World_Clock
                             bmp.MakeTransparent(Color.FromArgb(255, 0, 255, 0));
                         }
                     }
+                    image.Dispose();
                 }
                 catch
                 {

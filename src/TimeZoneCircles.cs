@@ -35,6 +35,7 @@ namespace World_Clock
             BackColor = Color.Transparent; 
 
             toolTip = new ToolTip();
+            Disposed += (sender, e) => toolTip.Dispose();
 
             MouseMove += Indicator_MouseMove;
             MouseLeave += Indicator_MouseLeave;
