@@ -183,35 +183,28 @@ namespace World_Clock
                     
                         //ここからは、画像のサイズが余りにも大きい場合に縮小させる処理。　
                         //■縮小する前に戸惑う人の為にダイアログを表示させる。
-                        Rectangle fDsize = Screen.PrimaryScreen.Bounds;
-                        double dis1 = fDsize.Width * 0.3;
-                        double dis2 = Screen.PrimaryScreen.Bounds.Height * 0.3;
-                        int dis3 = (int)dis1;
-                        int dis4 = (int)dis2;
-                        double a = image.Width;
-                        double b = image.Height;
+                        int maxWidth = (int)(Screen.PrimaryScreen.Bounds.Width * 0.3);
+                        int maxHeight = (int)(Screen.PrimaryScreen.Bounds.Height * 0.3);
+                        double width = image.Width;
+                        double height = image.Height;
 
                         // Shrink only when both sides exceed 30% of the primary screen. On a
                         // 1920x1080 screen the limits are 576x324. A 1000x500 image becomes
                         // 576x288.
-                        if (dis3 < a && dis4 < b)
+                        if (maxWidth < width && maxHeight < height)
                         {
                             MessageBox.Show("画像サイズオーバーです", "画像を縮小します");
                             //■Selectしたイメージの大きさがスクリーンの3割以上なら縮小したして表示させるよってこと
-                            if (a > b)
+                            if (width > height)
                             {
-                                double hoge;
-                                hoge = a;
-                                a = dis3;
+                                double originalWidth = width;
+                                width = maxWidth;
 
                                 // Scale the height by the same factor as the width to keep the
                                 // aspect ratio.
-                                b = (b * (dis3 / hoge));
+                                height = height * (maxWidth / originalWidth);
 
-                                int aa = (int)a;
-                                int bb = (int)b;
-
-                                this.Size = new Size(aa, bb);
+                                this.Size = new Size((int)width, (int)height);
                                 //中のイメージも同じ大きさに変える。
                                 bmp = new Bitmap(image);
                                 bmp.MakeTransparent(Color.FromArgb(255, 0, 255, 0));
@@ -221,15 +214,11 @@ namespace World_Clock
                             }
                             else
                             {
-                                double hoge1;
-                                hoge1 = b;
-                                b = dis4;
-                                a = (a * (dis4 / hoge1));
+                                double originalHeight = height;
+                                height = maxHeight;
+                                width = width * (maxHeight / originalHeight);
 
-                                int aa1 = (int)a;
-                                int bb1 = (int)b;
-
-                                this.Size = new Size(aa1, bb1);
+                                this.Size = new Size((int)width, (int)height);
                                 bmp = new Bitmap(image);
                                 bmp.MakeTransparent(Color.FromArgb(255, 0, 255, 0));
                                 bmp.MakeTransparent(Color.FromArgb(255, 0, 255, 0));
