@@ -46,9 +46,9 @@ namespace World_Clock
             string path = Path.Combine(space, "pathfine.bmp");
             // If the file is missing, this throws inside the constructor and the form never opens.
             bmp = new Bitmap(path);
-            // This is the same colour as the form's TransparencyKey (Lime), so these pixels let
-            // the desktop show through.
-            bmp.MakeTransparent(Color.FromArgb(255, 0, 255, 0));
+            // Lime is also the form's TransparencyKey, so these pixels let the desktop show
+            // through.
+            bmp.MakeTransparent(Color.Lime);
             this.Width = bmp.Width;
             this.Height = bmp.Height;
             Refresh();
@@ -207,8 +207,8 @@ namespace World_Clock
                                 this.Size = new Size((int)width, (int)height);
                                 //中のイメージも同じ大きさに変える。
                                 bmp = new Bitmap(image);
-                                bmp.MakeTransparent(Color.FromArgb(255, 0, 255, 0));
-                                bmp.MakeTransparent(Color.FromArgb(255, 0, 255, 0));
+                                bmp.MakeTransparent(Color.Lime);
+                                bmp.MakeTransparent(Color.Lime);
                                 Invalidate();
                                 this.Update();
                             }
@@ -220,8 +220,8 @@ namespace World_Clock
 
                                 this.Size = new Size((int)width, (int)height);
                                 bmp = new Bitmap(image);
-                                bmp.MakeTransparent(Color.FromArgb(255, 0, 255, 0));
-                                bmp.MakeTransparent(Color.FromArgb(255, 0, 255, 0));
+                                bmp.MakeTransparent(Color.Lime);
+                                bmp.MakeTransparent(Color.Lime);
                                 Invalidate();
                                 this.Update();
                             }
@@ -230,11 +230,11 @@ namespace World_Clock
                         {
                             //■画像を小さくする必要の無い場合、
                             bmp = new Bitmap(image);
-                            bmp.MakeTransparent(Color.FromArgb(255, 0, 255, 0));
+                            bmp.MakeTransparent(Color.Lime);
                             this.Width = bmp.Width;
                             this.Height = bmp.Height;
                             //■画像の透明色を設定した色にする。
-                            bmp.MakeTransparent(Color.FromArgb(255, 0, 255, 0));
+                            bmp.MakeTransparent(Color.Lime);
                         }
                     }
                     image.Dispose();
