@@ -19,7 +19,7 @@ namespace World_Clock
         /// display shows 20:00 on the previous day.
         /// </summary>
         int timesp;
-        string space;
+        string directory;
 
         public Form1()
         {
@@ -34,7 +34,7 @@ namespace World_Clock
             selectSize = 12;
             // The picture files are looked up in the working directory at startup, not in the
             // program's folder.
-            space = Environment.CurrentDirectory;
+            directory = Environment.CurrentDirectory;
 
             //■最初の画像を表示。
             FirstItem();
@@ -43,7 +43,7 @@ namespace World_Clock
         public void FirstItem()
         {
             //■最初は表示するデモ画像を表示させる。
-            string path = Path.Combine(space, "pathfine.bmp");
+            string path = Path.Combine(directory, "pathfine.bmp");
             // If the file is missing, this throws inside the constructor and the form never opens.
             bmp = new Bitmap(path);
             // Lime is also the form's TransparencyKey, so these pixels let the desktop show
@@ -97,20 +97,20 @@ namespace World_Clock
                 Font Cfont = new Font("MS UI Gothic", selectSize, FontStyle.Bold);
 
                 //■時決めフォン
-                TimeSpan Ampm = new TimeSpan(timesp, 0, 0);
+                TimeSpan offset = new TimeSpan(timesp, 0, 0);
 
                 //■時決め適応
-                DateTime settime = dt + Ampm;
+                DateTime settime = dt + offset;
                 // Both ends count, so 18:59 still shows the sun and 19:00 shows the moon.
                 if (6 <= settime.Hour && settime.Hour <= 18)
                 {
-                    string path = Path.Combine(space, "太陽.bmp");
+                    string path = Path.Combine(directory, "太陽.bmp");
                     iBmp = new Bitmap(path);
                     g.DrawImage(iBmp, new Point(0, 0));
                 }
                 else
                 {
-                    string path = Path.Combine(space, "月.bmp");
+                    string path = Path.Combine(directory, "月.bmp");
                     iBmp = new Bitmap(path);
                     g.DrawImage(iBmp, new Point(0, 0));
                 }
