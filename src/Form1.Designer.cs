@@ -25,7 +25,7 @@ namespace World_Clock
             this.greenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.OrangeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.whiteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.silverToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.silverToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.国選択ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.japanToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -33,7 +33,7 @@ namespace World_Clock
             this.cairansAustraliaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.londonUKToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SaoPauloToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.fontSizeSToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this._10toolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this._12toolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this._14toolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -62,7 +62,7 @@ namespace World_Clock
             this.greenToolStripMenuItem,
             this.OrangeToolStripMenuItem,
             this.whiteToolStripMenuItem,
-            this.silverToolStripMenuItem1});
+            this.silverToolStripMenuItem});
             this.fontFToolStripMenuItem.Name = "fontFToolStripMenuItem";
             this.fontFToolStripMenuItem.Size = new System.Drawing.Size(155, 22);
             this.fontFToolStripMenuItem.Text = "フォント　カラー(&F)";
@@ -109,19 +109,19 @@ namespace World_Clock
             this.whiteToolStripMenuItem.Text = "白";
             this.whiteToolStripMenuItem.Click += new System.EventHandler(this.whiteToolStripMenuItem_Click);
             // 
-            // silverToolStripMenuItem1
+            // silverToolStripMenuItem
             // 
-            this.silverToolStripMenuItem1.Name = "silverToolStripMenuItem1";
-            this.silverToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
-            this.silverToolStripMenuItem1.Text = "シルバー";
-            this.silverToolStripMenuItem1.Click += new System.EventHandler(this.silverToolStripMenuItem1_Click);
+            this.silverToolStripMenuItem.Name = "silverToolStripMenuItem";
+            this.silverToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.silverToolStripMenuItem.Text = "シルバー";
+            this.silverToolStripMenuItem.Click += new System.EventHandler(this.silverToolStripMenuItem_Click);
             // 
             // contextMenuStrip1
             // 
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.国選択ToolStripMenuItem,
             this.fontFToolStripMenuItem,
-            this.toolStripMenuItem1,
+            this.fontSizeSToolStripMenuItem,
             this.imageIToolStripMenuItem,
             this.closeToolStripMenuItem});
             this.contextMenuStrip1.Name = "contextMenuStrip1";
@@ -174,16 +174,16 @@ namespace World_Clock
             this.SaoPauloToolStripMenuItem.Text = "ブラジル";
             this.SaoPauloToolStripMenuItem.Click += new System.EventHandler(this.countryToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem1
+            // fontSizeSToolStripMenuItem
             // 
-            this.toolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fontSizeSToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this._10toolStripMenuItem,
             this._12toolStripMenuItem,
             this._14toolStripMenuItem,
             this._16toolStripMenuItem});
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(155, 22);
-            this.toolStripMenuItem1.Text = "フォント　サイズ(&S)";
+            this.fontSizeSToolStripMenuItem.Name = "fontSizeSToolStripMenuItem";
+            this.fontSizeSToolStripMenuItem.Size = new System.Drawing.Size(155, 22);
+            this.fontSizeSToolStripMenuItem.Text = "フォント　サイズ(&S)";
             // 
             // _10toolStripMenuItem
             // 
@@ -263,7 +263,7 @@ namespace World_Clock
         private System.Windows.Forms.ToolStripMenuItem greenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem OrangeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem whiteToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem silverToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem silverToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem 国選択ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem japanToolStripMenuItem;
@@ -271,7 +271,7 @@ namespace World_Clock
         private System.Windows.Forms.ToolStripMenuItem cairansAustraliaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem londonUKToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SaoPauloToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem fontSizeSToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem _10toolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem _12toolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem _14toolStripMenuItem;

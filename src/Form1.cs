@@ -305,7 +305,7 @@ namespace World_Clock
             Update();
         }
 
-        private void silverToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void silverToolStripMenuItem_Click(object sender, EventArgs e)
         {
             selectColor = new SolidBrush(Color.Silver);
             Invalidate();
